@@ -22,10 +22,10 @@ namespace PraiseTheSun
 		}
 
 		/// <summary>
-		/// Hides rather than overrides the base method, so calls through a ModuleScienceExperiment
-		/// reference skip this gate and deploy anywhere.
+		/// Overrides the base method, so calls through a ModuleScienceExperiment
+		/// reference pass this gate too.
 		/// </summary>
-		public new void DeployExperiment()
+		public override void DeployExperiment()
 		{
 			if (this.checkBody())
 			{
@@ -33,7 +33,7 @@ namespace PraiseTheSun
 			}
 		}
 
-		public new void DeployAction(KSPActionParam p)
+		public override void DeployAction(KSPActionParam p)
 		{
 			if (this.checkBody())
 			{
